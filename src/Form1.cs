@@ -11,6 +11,7 @@ namespace FifaApi
         public static string path = "bets\\users.json";
         public static string pathusers = "bets\\users.json";
         User user;
+        int selectedid;
         public List<Matches> Matches { get; set; }
         /// <summary>
         /// Shows the match chosen in list. The list's selected index must match
@@ -36,7 +37,7 @@ namespace FifaApi
             foreach (var item in list.SelectedItems)
             {
                 // This index points straight into matchinfo, so both must keep the same order.
-                int selectedid = list.SelectedIndex;
+                selectedid = list.SelectedIndex;
 
 
                 gameListBox.Items.Clear();
@@ -109,6 +110,7 @@ namespace FifaApi
                             SavedBet savedBet = new SavedBet();
                             savedBet.betTeam = gameListBox.SelectedItem.ToString();
                             savedBet.betAmount = (int)amountNumericUpDown.Value;
+                            savedBet.gameID = Program.matches.matchinfo[selectedid].id;
 
 
                             user.Credits -= (ulong)savedBet.betAmount;
@@ -149,7 +151,7 @@ namespace FifaApi
         }
         /// <summary>
         /// Scores come from the service as strings, and int.Parse throws on empty or non-numeric
-        /// values. A draw counts as team 2 winning here.
+        /// values.
         /// </summary>
         private static bool IsTeam1Winner(ref MatchScope scope)
         {
@@ -178,6 +180,7 @@ namespace FifaApi
 
                 for (int i = 0; i < user.savedbets.Count; i++)
                     {
+                     if (user.savedbets[i].gameID != packedValues.match.id) continue;
 
                      if (IsTeam1Winner(ref packedValues) && user.savedbets[i].betTeam == packedValues.match.team1)
                       {
@@ -186,7 +189,7 @@ namespace FifaApi
                         UpdateCreditLabel();
 
                       }
-                      else if (!(IsTeam1Winner(ref packedValues)) && user.savedbets[i].betTeam == packedValues.match.team2)
+                      else if (int.Parse(packedValues.match.team2_score) > int.Parse(packedValues.match.team1_score) && user.savedbets[i].betTeam == packedValues.match.team2)
                       {
                         MessageBox.Show("Team 2 is the winner " + user.savedbets[i].gameID + " payout is 2x");
                         user.Credits += (ulong)user.savedbets[i].betAmount * 2;
@@ -199,12 +202,12 @@ namespace FifaApi
                      
                     
                     }
+                        }
                   // Bets are cleared and the file saved so the same bet cannot be paid out again.
                   user.savedbets.Clear();
                   string jsonString = JsonConvert.SerializeObject(Program.Users);
                   File.WriteAllText(path, jsonString);
                     UpdateListBox();
-                        }
                     
             MessageBox.Show("Je hebt nu " + descriptionLabel.Text + " Credits");
             this.Hide();
