@@ -31,6 +31,7 @@ namespace FifaApi
             if (username == "")
             {
                 MessageBox.Show("vul username in");
+                return;
             }
             else
             {

@@ -81,7 +81,7 @@ namespace FifaApi
 
         private void changeUserButton_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             UserForm userForm = new UserForm();
             userForm.Show();
         }
@@ -167,11 +167,11 @@ namespace FifaApi
         /// <summary>
         /// Checks saved bets against match results. A winning pick pays back twice the stake, so a
         /// bet of 20 returns 40. A losing pick pays nothing, since the stake was already taken when
-        /// the bet was confirmed.
+        /// the bet was confirmed. A bet on a match without scores is not played yet and stays saved.
         /// </summary>
         private void getResultsButton_Click(object sender, EventArgs e)
         {
-            
+            List<SavedBet> notPlayed = new List<SavedBet>();
             foreach (schedule match in Program.matches.matchinfo)
             {
                 MatchScope packedValues;
@@ -181,6 +181,11 @@ namespace FifaApi
                 for (int i = 0; i < user.savedbets.Count; i++)
                     {
                      if (user.savedbets[i].gameID != packedValues.match.id) continue;
+                     if (string.IsNullOrEmpty(packedValues.match.team1_score) || string.IsNullOrEmpty(packedValues.match.team2_score))
+                     {
+                        notPlayed.Add(user.savedbets[i]);
+                        continue;
+                     }
 
                      if (IsTeam1Winner(ref packedValues) && user.savedbets[i].betTeam == packedValues.match.team1)
                       {
@@ -203,8 +208,9 @@ namespace FifaApi
                     
                     }
                         }
-                  // Bets are cleared and the file saved so the same bet cannot be paid out again.
+                  // Settled bets are cleared and the file saved so the same bet cannot be paid out again.
                   user.savedbets.Clear();
+                  user.savedbets.AddRange(notPlayed);
                   string jsonString = JsonConvert.SerializeObject(Program.Users);
                   File.WriteAllText(path, jsonString);
                     UpdateListBox();

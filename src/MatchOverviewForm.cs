@@ -28,6 +28,7 @@ namespace FifaApi
         {
             InitializeComponent();
             userLabel.Text = labeltext;
+            user = Program.Users.Find(u => u.Username == labeltext);
         }
 
 
@@ -39,10 +40,12 @@ namespace FifaApi
         {
             try
             {
-                WebClient client = new WebClient();
-                string text = client.DownloadString("http://localhost/test-api-v3/api.php");
+                using (WebClient client = new WebClient())
+                {
+                    string text = client.DownloadString("http://localhost/test-api-v3/api.php");
 
-                data = JsonConvert.DeserializeObject<Data>(text);
+                    data = JsonConvert.DeserializeObject<Data>(text);
+                }
             }
             catch
             {
@@ -117,10 +120,12 @@ namespace FifaApi
             
             string test = teamListBox.SelectedItem.ToString();
 
-            WebClient client = new WebClient();
-            string text = client.DownloadString("http://localhost/test-api-v3/api.php?teamname=" + test);
+            using (WebClient client = new WebClient())
+            {
+                string text = client.DownloadString("http://localhost/test-api-v3/api.php?teamname=" + Uri.EscapeDataString(test));
 
-            specificData = JsonConvert.DeserializeObject<Data>(text);
+                specificData = JsonConvert.DeserializeObject<Data>(text);
+            }
         }
 
         private void selectTeamButton_Click(object sender, EventArgs e)
@@ -170,7 +175,20 @@ namespace FifaApi
 
         private void teamListBox_Click(object sender, EventArgs e)
         {
-            GetDetailData();
+            // A click on the blank area before any team is selected leaves SelectedItem null.
+            if (teamListBox.SelectedItem == null)
+            {
+                return;
+            }
+            try
+            {
+                GetDetailData();
+            }
+            catch (WebException)
+            {
+                MessageBox.Show("There is no connection, make sure there is a connection");
+                return;
+            }
 
             leaderLabel.Text = specificData.teamleader;
 
@@ -184,7 +202,7 @@ namespace FifaApi
 
         private void changeUserButton_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             UserForm userForm = new UserForm();
             userForm.Show();
         }

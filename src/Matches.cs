@@ -16,10 +16,12 @@ namespace FifaApi
         /// </summary>
         public void getData()
         {
-            WebClient client = new WebClient();
-            string text = client.DownloadString("http://localhost/test-api-v3/matches.php");
+            using (WebClient client = new WebClient())
+            {
+                string text = client.DownloadString("http://localhost/test-api-v3/matches.php");
 
-            matchinfo = JsonConvert.DeserializeObject<List<schedule>>(text);
+                matchinfo = JsonConvert.DeserializeObject<List<schedule>>(text);
+            }
 
 
 

@@ -91,10 +91,17 @@ namespace FifaApi
         /// </summary>
         private void UserForm_Load(object sender, EventArgs e)
         {
-            string json = File.ReadAllText(path);
+            string json = "";
+            try
+            {
+                json = File.ReadAllText(path);
+            }
+            catch (FileNotFoundException)
+            {
+            }
             List<User> Users = JsonConvert.DeserializeObject<List<User>>(json);
 
-            // An empty file deserializes to null, so an empty list is used instead and later Add
+            // An empty or missing file gives null, so an empty list is used instead and later Add
             // calls still work.
             if (Users == null)
             {

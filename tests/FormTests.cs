@@ -122,6 +122,11 @@ public class FormTests : IDisposable
         var form = new UserForm();
         form.Show();
         Assert.Equal(new[] { "anna", "bob" }, Items(form, "userListBox"));
+
+        File.Delete(Path.Combine("bets", "users.json"));
+        form = new UserForm();
+        form.Show();
+        Assert.Empty(Items(form, "userListBox"));
     }
 
     [Fact]
@@ -150,8 +155,11 @@ public class FormTests : IDisposable
         form.Show();
         var button = Find<Button>(form, "createUserButton");
 
-        Assert.Equal(new[] { "vul username in" }, Run(button.PerformClick, dialog => Find<Button>(dialog, "addUserButton").PerformClick()));
-        Assert.Equal(new[] { "Cancelled adding new user" }, Run(button.PerformClick, dialog => dialog.Close()));
+        Assert.Equal(new[] { "vul username in", "Cancelled adding new user" }, Run(button.PerformClick, dialog =>
+        {
+            Find<Button>(dialog, "addUserButton").PerformClick();
+            dialog.Close();
+        }));
         Assert.Empty(Find<ListBox>(form, "userListBox").Items);
         Assert.Equal("", File.ReadAllText(Path.Combine("bets", "users.json")));
     }
@@ -166,7 +174,7 @@ public class FormTests : IDisposable
 
         Assert.False(picker.Visible);
         Assert.Equal("anna", Find<Label>(overview, "userLabel").Text);
-        Assert.Equal(new[] { "Ajax vs PSV", "PSV vs Feyenoord", "Feyenoord vs Ajax" }, Items(overview, "matchesListBox"));
+        Assert.Equal(new[] { "Ajax vs PSV", "PSV vs Feyenoord", "Feyenoord vs Ajax", "Ajax vs Feyenoord" }, Items(overview, "matchesListBox"));
         Assert.Equal(new[] { "Ajax", "PSV", "Feyenoord" }, Items(overview, "teamListBox"));
     }
 
@@ -175,8 +183,16 @@ public class FormTests : IDisposable
     {
         var overview = LogIn();
         var teams = Find<ListBox>(overview, "teamListBox");
+        Action click = () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(teams, new object[] { EventArgs.Empty });
+        click();
+        Assert.Equal("Team naam", Find<Label>(overview, "teamNameLabel").Text);
+
+        teams.Items.Add("Onbekend");
+        teams.SelectedIndex = 3;
+        Assert.Equal(new[] { "There is no connection, make sure there is a connection" }, Run(click));
+
         teams.SelectedIndex = 1;
-        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(teams, new object[] { EventArgs.Empty });
+        click();
 
         Assert.Equal("PSV", Find<Label>(overview, "teamNameLabel").Text);
         Assert.Equal("Piet", Find<Label>(overview, "creatorLabel").Text);
@@ -227,21 +243,21 @@ public class FormTests : IDisposable
     {
         var form = ChooseMatch(LogIn(), 1);
         Bet(form, 1, 20);
-        Find<Button>(form, "changeUserButton").PerformClick();
-        form = ChooseMatch(LogIn(Open<UserForm>()), 0);
-        Bet(form, 1, 10);
-        Find<Button>(form, "changeUserButton").PerformClick();
-        form = ChooseMatch(LogIn(Open<UserForm>()), 2);
-        Bet(form, 1, 5);
+        foreach (int match in new[] { 0, 2, 3 })
+        {
+            Find<Button>(form, "changeUserButton").PerformClick();
+            form = ChooseMatch(LogIn(Open<UserForm>()), match);
+            Bet(form, 1, 5);
+        }
 
         var texts = Run(Find<Button>(form, "getResultsButton").PerformClick);
 
         Assert.Equal(new[] { "Your team lost the match", "Team 2 is the winner 2 payout is 2x", "Your team lost the match", "Je hebt nu 55 Credits" }, texts);
-        Assert.Empty(Items(form, "betOverviewListBox"));
+        Assert.Equal(new[] { "5 - Feyenoord" }, Items(form, "betOverviewListBox"));
         Assert.Equal("anna", Find<Label>(Open<MatchOverviewForm>(), "userLabel").Text);
         User saved = Saved().Single();
         Assert.Equal(55UL, saved.Credits);
-        Assert.Empty(saved.savedbets);
+        Assert.Equal(new[] { "4 Feyenoord 5" }, saved.savedbets.Select(b => b.gameID + " " + b.betTeam + " " + b.betAmount));
     }
 
     [Fact]
