@@ -143,19 +143,12 @@ namespace FifaApi
             
         }
         /// <summary>
-        /// Wraps one match so IsTeam1Winner can take it by reference.
-        /// </summary>
-        private struct MatchScope
-        {
-            public schedule match;
-        }
-        /// <summary>
         /// Scores come from the service as strings, and int.Parse throws on empty or non-numeric
         /// values.
         /// </summary>
-        private static bool IsTeam1Winner(ref MatchScope scope)
+        private static bool IsTeam1Winner(schedule match)
         {
-            if (int.Parse(scope.match.team1_score) > int.Parse(scope.match.team2_score))
+            if (int.Parse(match.team1_score) > int.Parse(match.team2_score))
             {
                 return true;
             }
@@ -174,27 +167,23 @@ namespace FifaApi
             List<SavedBet> notPlayed = new List<SavedBet>();
             foreach (schedule match in Program.matches.matchinfo)
             {
-                MatchScope packedValues;
-                packedValues.match = match;
-                string score = packedValues.match.team1_score + " - " + packedValues.match.team2_score;
-
                 for (int i = 0; i < user.savedbets.Count; i++)
                     {
-                     if (user.savedbets[i].gameID != packedValues.match.id) continue;
-                     if (string.IsNullOrEmpty(packedValues.match.team1_score) || string.IsNullOrEmpty(packedValues.match.team2_score))
+                     if (user.savedbets[i].gameID != match.id) continue;
+                     if (string.IsNullOrEmpty(match.team1_score) || string.IsNullOrEmpty(match.team2_score))
                      {
                         notPlayed.Add(user.savedbets[i]);
                         continue;
                      }
 
-                     if (IsTeam1Winner(ref packedValues) && user.savedbets[i].betTeam == packedValues.match.team1)
+                     if (IsTeam1Winner(match) && user.savedbets[i].betTeam == match.team1)
                       {
                         MessageBox.Show("Team 1 is the winner " + user.savedbets[i].gameID + " payout is 2x");
                         user.Credits += (ulong)user.savedbets[i].betAmount * 2;
                         UpdateCreditLabel();
 
                       }
-                      else if (int.Parse(packedValues.match.team2_score) > int.Parse(packedValues.match.team1_score) && user.savedbets[i].betTeam == packedValues.match.team2)
+                      else if (int.Parse(match.team2_score) > int.Parse(match.team1_score) && user.savedbets[i].betTeam == match.team2)
                       {
                         MessageBox.Show("Team 2 is the winner " + user.savedbets[i].gameID + " payout is 2x");
                         user.Credits += (ulong)user.savedbets[i].betAmount * 2;
