@@ -74,8 +74,8 @@ namespace FifaApi
             catch
             {
                 Close();
-                UserForm user = new UserForm();
-                user.Show();
+                UserForm userForm = new UserForm();
+                userForm.Show();
             }
         }
 
@@ -101,8 +101,8 @@ namespace FifaApi
             {
                 
                         Close();
-                        UserForm user = new UserForm();
-                        user.Show();
+                        UserForm userForm = new UserForm();
+                        userForm.Show();
                    
 
                 
@@ -118,11 +118,11 @@ namespace FifaApi
         private void GetDetailData()
         {
             
-            string test = teamListBox.SelectedItem.ToString();
+            string teamName = teamListBox.SelectedItem.ToString();
 
             using (WebClient client = new WebClient())
             {
-                string text = client.DownloadString("http://localhost/test-api-v3/api.php?teamname=" + Uri.EscapeDataString(test));
+                string text = client.DownloadString("http://localhost/test-api-v3/api.php?teamname=" + Uri.EscapeDataString(teamName));
 
                 specificData = JsonConvert.DeserializeObject<Data>(text);
             }
@@ -167,8 +167,8 @@ namespace FifaApi
             {
                 MessageBox.Show("There is no connection, make sure there is a connection");
                 Close();
-                UserForm user = new UserForm();
-                user.Show();
+                UserForm userForm = new UserForm();
+                userForm.Show();
             }
 
         }
