@@ -46,10 +46,9 @@ namespace FifaApi
                 File.WriteAllText(path, jsonString);
             }
 
-           User created = new User(username);
             // UserForm reads a null CreatedUser as a cancel, which is what closing the window
             // without this button gives.
-            CreatedUser = created;
+            CreatedUser = new User(username);
             this.Close();
 
             
